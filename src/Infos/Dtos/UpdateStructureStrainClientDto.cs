@@ -1,0 +1,6 @@
+namespace Zalvotia.Ics.Structure.Infos.Dtos;
+
+public class UpdateStructureStrainClientDto
+{
+    public string Name { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Zalvotia.Ics.Structure.Records.Dtos;
+
+public class CreateUpdateStructureAlarmRecordDto
+{
+    public string Content { get; set; }
+}
