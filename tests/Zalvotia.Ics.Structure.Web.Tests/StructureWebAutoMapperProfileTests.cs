@@ -14,7 +14,9 @@ public class StructureWebAutoMapperProfileTests
 {
     private readonly MapperConfiguration _config = new(cfg => cfg.AddProfile<StructureWebAutoMapperProfile>());
 
-    private IMapper Mapper => _config.CreateMapper();
+    private IMapper Mapper { get; }
+
+    public StructureWebAutoMapperProfileTests() => Mapper = _config.CreateMapper();
 
     [Fact]
     public void ConfigurationIsValid() => _config.AssertConfigurationIsValid();
